@@ -19,9 +19,8 @@ namespace SmartDeviceProject2.Properties {
             get {
                 // Built on first access and reused on every later call.
                 if (_resMgr == null) {
-                    System.Resources.ResourceManager temp = 
+                    _resMgr =
                         new System.Resources.ResourceManager("SmartDeviceProject2.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
                 }
                 return _resMgr;
             }
